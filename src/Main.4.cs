@@ -9,7 +9,6 @@
  */
 using System;
 using Stardraw;
-using Stardraw.Panels;
 
 namespace StardrawController {
 	public partial class Main : Stardraw.Control.BasePanelForm {

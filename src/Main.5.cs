@@ -16,7 +16,6 @@ namespace StardrawController {
 		using Stardraw.Control;
 		using Stardraw.Widgets;
 		using Stardraw.Computer;
-		using Stardraw.Project.Library;
 	
 	public partial class Main : BasePanelForm {
 		/// <summary>

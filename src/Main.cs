@@ -8,7 +8,6 @@
  * attached handlers.
  */
 using Stardraw.Control;
-using Stardraw.Panels;
 using Stardraw.Widgets;
 
 namespace StardrawController

@@ -11,7 +11,6 @@
 using System;
 using Stardraw.Control;
 using Stardraw.Widgets;
-using Stardraw.Panels;
 using Stardraw.Project;
 using System.Windows.Forms;
 
