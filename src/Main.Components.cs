@@ -488,6 +488,7 @@ namespace StardrawController {
 			this.subchannel8TX1 = this.AddBox(group, this.subchannel8TX1_Validated, block, "SubMap8", IsWholeNumber);
 			this.bundleTX1 = this.AddBox(group, this.bundleTX1_Validated, block, "Bundle", IsWholeNumber);
 			this.unicastmodeTX1 = this.AddList(group, this.unicastmodeTX1_SelectedIndexChanged, block, "UnicastMode", "Multicast", "Unicast", "Unicast up to maximum");
+			this.unicastmodeTX1.Width = 150;
 			this.maxunicastTX1 = this.AddList(group, this.maxunicastTX1_SelectedIndexChanged, block, "MaxUnicast", upToFour);
 			this.resolutionTX1 = this.AddList(group, this.resolutionTX1_SelectedIndexChanged, block, "SubFormat1", "16 bit", "20 bit", "24 bit");
 			this.txsubcountTX1 = this.AddList(group, this.txsubcountTX1_SelectedIndexChanged, block, "SubCount", upToEight);
@@ -504,6 +505,7 @@ namespace StardrawController {
 			this.subchannel8TX2 = this.AddBox(group, this.subchannel8TX2_Validated, block, "SubMap8", IsWholeNumber);
 			this.bundleTX2 = this.AddBox(group, this.bundleTX2_Validated, block, "Bundle", IsWholeNumber);
 			this.unicastmodeTX2 = this.AddList(group, this.unicastmodeTX2_SelectedIndexChanged, block, "UnicastMode", "Multicast", "Unicast", "Unicast up to maximum");
+			this.unicastmodeTX2.Width = 150;
 			this.maxunicastTX2 = this.AddList(group, this.maxunicastTX2_SelectedIndexChanged, block, "MaxUnicast", upToFour);
 			this.resolutionTX2 = this.AddList(group, this.resolutionTX2_SelectedIndexChanged, block, "SubFormat1", "16 bit", "20 bit", "24 bit");
 			this.txsubcountTX2 = this.AddList(group, this.txsubcountTX2_SelectedIndexChanged, block, "SubCount", upToEight);
@@ -520,6 +522,7 @@ namespace StardrawController {
 			this.subchannel8TX3 = this.AddBox(group, this.subchannel8TX3_Validated, block, "SubMap8", IsWholeNumber);
 			this.bundleTX3 = this.AddBox(group, this.bundleTX3_Validated, block, "Bundle", IsWholeNumber);
 			this.unicastmodeTX3 = this.AddList(group, this.unicastmodeTX3_SelectedIndexChanged, block, "UnicastMode", "Multicast", "Unicast", "Unicast up to maximum");
+			this.unicastmodeTX3.Width = 150;
 			this.maxunicastTX3 = this.AddList(group, this.maxunicastTX3_SelectedIndexChanged, block, "MaxUnicast", upToFour);
 			this.resolutionTX3 = this.AddList(group, this.resolutionTX3_SelectedIndexChanged, block, "SubFormat1", "16 bit", "20 bit", "24 bit");
 			this.txsubcountTX3 = this.AddList(group, this.txsubcountTX3_SelectedIndexChanged, block, "SubCount", upToEight);
@@ -536,6 +539,7 @@ namespace StardrawController {
 			this.subchannel8TX4 = this.AddBox(group, this.subchannel8TX4_Validated, block, "SubMap8", IsWholeNumber);
 			this.bundleTX4 = this.AddBox(group, this.bundleTX4_Validated, block, "Bundle", IsWholeNumber);
 			this.unicastmodeTX4 = this.AddList(group, this.unicastmodeTX4_SelectedIndexChanged, block, "UnicastMode", "Multicast", "Unicast", "Unicast up to maximum");
+			this.unicastmodeTX4.Width = 150;
 			this.maxunicastTX4 = this.AddList(group, this.maxunicastTX4_SelectedIndexChanged, block, "MaxUnicast", upToFour);
 			this.resolutionTX4 = this.AddList(group, this.resolutionTX4_SelectedIndexChanged, block, "SubFormat1", "16 bit", "20 bit", "24 bit");
 			this.txsubcountTX4 = this.AddList(group, this.txsubcountTX4_SelectedIndexChanged, block, "SubCount", upToEight);

@@ -14,6 +14,12 @@ namespace Stardraw.Widgets {
 		public Slider() {
 			this.Maximum = Steps;
 			this.TickStyle = TickStyle.None;
+			// The event rather than OnValueChanged: Mono raises it for a drag without calling OnValueChanged.
+			this.ValueChanged += (sender, e) => {
+				if (!this.positioning) {
+					this.ScaledValue = this.ScaledMinimum + this.Value * (this.ScaledMaximum - this.ScaledMinimum) / Steps;
+				}
+			};
 		}
 		
 		public double ScaledMinimum { get; set; }
@@ -36,13 +42,6 @@ namespace Stardraw.Widgets {
 				if (this.ScaledValueChanged != null) {
 					this.ScaledValueChanged(this, EventArgs.Empty);
 				}
-			}
-		}
-		
-		protected override void OnValueChanged(EventArgs e) {
-			base.OnValueChanged(e);
-			if (!this.positioning) {
-				this.ScaledValue = this.ScaledMinimum + this.Value * (this.ScaledMaximum - this.ScaledMinimum) / Steps;
 			}
 		}
 	}
