@@ -29,7 +29,7 @@ namespace Stardraw.Control {
 		
 		public static void OpenDevices() {
 			if (ControlDevices) {
-				foreach (PortInstance port in ProductInstances.SelectMany(p => p.PortInstances).ToList()) {
+				foreach (PortInstance port in ProductInstances.SelectMany(p => p.PortInstances)) {
 					port.Open();
 				}
 			}
