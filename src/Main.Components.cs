@@ -85,7 +85,7 @@ namespace StardrawController {
 			this.CompressorPanelButton = this.AddButton(bar, "Compressor", this.CompressorPanelButton_Click, () => this.ShowView(this.compressorView));
 			this.CobranetPanelButton = this.AddButton(bar, "CobraNet", this.CobranetPanelButton_Click, () => this.ShowView(this.cobranetView));
 			this.SchematicPanelButton = this.AddButton(bar, "Schematic", this.SchematicPanelButton_Click, () => new Schematic().Show());
-			this.eventHandlers.Handlers[this, "Load"].Actions.Add(() => this.ShowView(this.mainView));
+			this.OnEvent(this, "Load", () => this.ShowView(this.mainView));
 			this.Load += new System.EventHandler(this.Main_Load);
 			string[] upToFour = { "0", "1", "2", "3", "4" };
 			string[] upToEight = { "0", "1", "2", "3", "4", "5", "6", "7", "8" };
@@ -552,7 +552,7 @@ namespace StardrawController {
 		private Button AddButton(FlowLayoutPanel bar, string text, EventHandler forwarder, Action action) {
 			Button button = Place(bar, new Button { Text = text, AutoSize = true });
 			button.Click += forwarder;
-			this.eventHandlers.Handlers[button, "Click"].Actions.Add(action);
+			this.OnEvent(button, "Click", action);
 			return button;
 		}
 		
