@@ -72,7 +72,11 @@ namespace Stardraw.CobraNet {
 			this.Save(values);
 		}
 		
+		/// <summary>A file deleted while the panel runs comes back with the initial values, as at Open.</summary>
 		private Dictionary<string, string> Read() {
+			if (!File.Exists(this.FilePath)) {
+				this.Save(this.initialValues);
+			}
 			Dictionary<string, string> values = new Dictionary<string, string>();
 			foreach (string line in File.ReadAllLines(this.FilePath)) {
 				int equals = line.IndexOf('=');

@@ -35,6 +35,15 @@ namespace StardrawController.Tests {
 		}
 		
 		[Fact]
+		public void DeviceFileDeletedWhileRunningComesBackWithTheInitialValues() {
+			panel.SetDevice("Analog Out Router.output_select_2", "0");
+			System.IO.File.Delete(PanelFixture.DeviceFile);
+			panel.Poll();
+			Assert.Equal(panel.InitialDeviceFile, System.IO.File.ReadAllLines(PanelFixture.DeviceFile));
+			Assert.True(panel.Get<RadioButton>("routerDSPCH2").Checked);
+		}
+		
+		[Fact]
 		public void PanelButtonsAndLoadShowTheirViewOnly() {
 			string[] buttons = { "EQpanelbutton", "CompressorPanelButton", "CobranetPanelButton", "MainPanelButton" };
 			string[] views = { "eqView", "compressorView", "cobranetView", "mainView" };
