@@ -42,8 +42,8 @@ namespace StardrawController {
 				computerManufacturer.Name = "Generic Control";
 				// The Product acts as a template: its ports are listed on it, and instances are
 				// created from it further down.
-				Stardraw.Project.Product  P0 = new Stardraw.Project.Product(new System.Guid("13d3f3e3-5618-4a6a-be5b-df6f6af19777"), "Computer", "", computerManufacturer);
-				P0.Obsolete = false;
+				Stardraw.Project.Product computerProduct = new Stardraw.Project.Product(new System.Guid("13d3f3e3-5618-4a6a-be5b-df6f6af19777"), "Computer", "", computerManufacturer);
+				computerProduct.Obsolete = false;
 				
 				// Create '(null).COM1' Port
 				Stardraw.Project.Port com1Port = new Stardraw.Project.Port(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"));
@@ -52,7 +52,7 @@ namespace StardrawController {
 				com1Port.Controller = "Stardraw.Computer.COMPortInstance, Stardraw.Computer";
 				// For the serial ports, Data carries the port name. The PortName setting applied
 				// later on the instance matches it.
-				com1Port.Data = ((object)("COM1"));
+				com1Port.Data = "COM1";
 				com1Port.GUID = new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec");
 				com1Port.Name = "COM1";
 				
@@ -62,7 +62,7 @@ namespace StardrawController {
 				// Create '(null).COM2' Port
 				Stardraw.Project.Port com2Port = new Stardraw.Project.Port(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"));
 				com2Port.Controller = "Stardraw.Computer.COMPortInstance, Stardraw.Computer";
-				com2Port.Data = ((object)("COM2"));
+				com2Port.Data = "COM2";
 				com2Port.GUID = new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd");
 				com2Port.Name = "COM2";
 				
@@ -104,7 +104,7 @@ namespace StardrawController {
 				// Create '(null).Keyboard' Port
 				Stardraw.Project.Port keyboardPort = new Stardraw.Project.Port(new System.Guid("5b060180-0078-4928-a5a9-63f2c8758f6b"));
 				keyboardPort.Controller = "Stardraw.Control.ScriptingPortInstance, Stardraw.Control";
-				keyboardPort.Data = ((object)("MyClass, yz0ina_l"));
+				keyboardPort.Data = "MyClass, yz0ina_l";
 				keyboardPort.GUID = new System.Guid("5b060180-0078-4928-a5a9-63f2c8758f6b");
 				keyboardPort.Name = "Keyboard";
 				
@@ -112,46 +112,46 @@ namespace StardrawController {
 				keyboardPort.PortType = new Stardraw.Project.PortType(new System.Guid("6053e332-2da1-45e8-a230-09370cdd233f"), "Scripted Input", Stardraw.Project.PortType.DirectionType.Input, "Stardraw.Control.ScriptingPortInstance, Stardraw.Control");
 				// All six ports are placed on the product. The instance settings below address the
 				// serial ports by these same port GUIDs.
-				P0.Ports.Add(com1Port);
-				P0.Ports.Add(com2Port);
-				P0.Ports.Add(ethernetPort);
-				P0.Ports.Add(midiInPort);
-				P0.Ports.Add(midiOutPort);
-				P0.Ports.Add(keyboardPort);
+				computerProduct.Ports.Add(com1Port);
+				computerProduct.Ports.Add(com2Port);
+				computerProduct.Ports.Add(ethernetPort);
+				computerProduct.Ports.Add(midiInPort);
+				computerProduct.Ports.Add(midiOutPort);
+				computerProduct.Ports.Add(keyboardPort);
 				// The GUID assigned on the next lines is the instance key that the connections
 				// pass to FindPortInstance.
-				Stardraw.Project.ProductInstance  PRODI0 = new Stardraw.Project.ProductInstance(P0, "Computer (1)");
-				PRODI0.GUID = new System.Guid("b5196eb7-8f0c-451b-92f1-0d6350cbb1c8");
-				PRODI0.Name = "Computer (1)";
-				PRODI0.Product = P0;
+				Stardraw.Project.ProductInstance computerInstance = new Stardraw.Project.ProductInstance(computerProduct, "Computer (1)");
+				computerInstance.GUID = new System.Guid("b5196eb7-8f0c-451b-92f1-0d6350cbb1c8");
+				computerInstance.Name = "Computer (1)";
+				computerInstance.Product = computerProduct;
 				// Both serial ports get identical settings, keyed by port GUID: 9600 baud, 8 data
 				// bits, no parity, one stop bit, DTR and RTS off, and 2048 for both buffer sizes.
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "BaudRate", ((object)(9600)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "PortName", ((object)("COM1")));
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "StopBits", ((object)(Stardraw.Computer.StopBits.One)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "DataBits", ((object)(8)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "Parity", ((object)(Stardraw.Computer.Parity.None)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "DtrEnable", ((object)(false)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "RtsEnable", ((object)(false)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "TransmitBufferSize", ((object)(2048)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("c0b8597f-a703-412c-9099-2c78c106a4ec"), "ReceiveBufferSize", ((object)(2048)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "BaudRate", ((object)(9600)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "PortName", ((object)("COM2")));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "StopBits", ((object)(Stardraw.Computer.StopBits.One)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "DataBits", ((object)(8)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "Parity", ((object)(Stardraw.Computer.Parity.None)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "DtrEnable", ((object)(false)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "RtsEnable", ((object)(false)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "TransmitBufferSize", ((object)(2048)));
-				PRODI0.SetPortInstanceProperty(new System.Guid("f799d6f9-b503-48ad-b269-1429a1d80cbd"), "ReceiveBufferSize", ((object)(2048)));
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "BaudRate", 9600);
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "PortName", "COM1");
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "StopBits", Stardraw.Computer.StopBits.One);
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "DataBits", 8);
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "Parity", Stardraw.Computer.Parity.None);
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "DtrEnable", false);
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "RtsEnable", false);
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "TransmitBufferSize", 2048);
+				computerInstance.SetPortInstanceProperty(com1Port.GUID, "ReceiveBufferSize", 2048);
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "BaudRate", 9600);
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "PortName", "COM2");
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "StopBits", Stardraw.Computer.StopBits.One);
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "DataBits", 8);
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "Parity", Stardraw.Computer.Parity.None);
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "DtrEnable", false);
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "RtsEnable", false);
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "TransmitBufferSize", 2048);
+				computerInstance.SetPortInstanceProperty(com2Port.GUID, "ReceiveBufferSize", 2048);
 				// This overload takes no port GUID; the port name and the property name are
 				// combined into one string. The unit's network settings below use the same form.
-				PRODI0.SetPortInstanceProperty("MIDI In DeviceID", ((object)(0)));
-				PRODI0.SetPortInstanceProperty("MIDI Out DeviceID", ((object)(0)));
+				computerInstance.SetPortInstanceProperty("MIDI In DeviceID", 0);
+				computerInstance.SetPortInstanceProperty("MIDI Out DeviceID", 0);
 				
 				// Registered now so that its Ethernet port can be found when the connections are
 				// built.
-				PanelApplication.ProductInstances.Add(PRODI0);
+				PanelApplication.ProductInstances.Add(computerInstance);
 				
 				// Create ION02 OUTPUT Product
 				Stardraw.Project.Manufacturer outputNodeManufacturer = new Stardraw.Project.Manufacturer(new System.Guid("c5be1eac-2683-4f14-a621-e5710958759c"), "Media Technology Systems", 0);
@@ -159,8 +159,8 @@ namespace StardrawController {
 				outputNodeManufacturer.GUID = new System.Guid("c5be1eac-2683-4f14-a621-e5710958759c");
 				outputNodeManufacturer.Name = "Media Technology Systems";
 				// The second product, with a single network port.
-				Stardraw.Project.Product  P1 = new Stardraw.Project.Product(new System.Guid("47b1e86c-3e8d-4001-96fe-9ee0e7ab2a60"), "ION02 OUTPUT", "2 CH Line Output Node", outputNodeManufacturer);
-				P1.Obsolete = false;
+				Stardraw.Project.Product outputNodeProduct = new Stardraw.Project.Product(new System.Guid("47b1e86c-3e8d-4001-96fe-9ee0e7ab2a60"), "ION02 OUTPUT", "2 CH Line Output Node", outputNodeManufacturer);
+				outputNodeProduct.Obsolete = false;
 				
 				// Create '(null).Cobranet' Port
 				Stardraw.Project.Port cobranetPort = new Stardraw.Project.Port(new System.Guid("f992485b-7ff2-42cf-be6d-780d607c6c1c"));
@@ -173,29 +173,29 @@ namespace StardrawController {
 				
 				// Create 'Cobranet Network Port' PortType
 				cobranetPort.PortType = new Stardraw.Project.PortType(new System.Guid("02cecc91-2070-40cf-adb4-de54b5326135"), "Cobranet Network Port", Stardraw.Project.PortType.DirectionType.Input, "Stardraw.CobraNet.CobranetProductNetworkPortInstance, Stardraw.CobraNet");
-				P1.Ports.Add(cobranetPort);
-				Stardraw.Project.ProductInstance PRODI1 = new Stardraw.Project.ProductInstance(P1, "ION02 OUTPUT (1)");
-				// The Main form's filter handlers pass this instance GUID to FindPortInstance, so
+				outputNodeProduct.Ports.Add(cobranetPort);
+				Stardraw.Project.ProductInstance outputNodeInstance = new Stardraw.Project.ProductInstance(outputNodeProduct, "ION02 OUTPUT (1)");
+				// The Main form's handlers pass this instance GUID to FindPortInstance, so
 				// changing it breaks every one of those lookups.
-				PRODI1.GUID = new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180");
-				PRODI1.Name = "ION02 OUTPUT (1)";
-				PRODI1.Product = P1;
+				outputNodeInstance.GUID = new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180");
+				outputNodeInstance.Name = "ION02 OUTPUT (1)";
+				outputNodeInstance.Product = outputNodeProduct;
 				// These settings set the poll period, SNMP timeout, packet delay, device address
 				// and read/write community names for the unit's network port. The code does not
 				// state their units.
-				PRODI1.SetPortInstanceProperty("Cobranet MinimumPollPeriod", ((object)(200)));
-				PRODI1.SetPortInstanceProperty("Cobranet Address", ((object)("localhost")));
-				PRODI1.SetPortInstanceProperty("Cobranet SnmpTimeout", ((object)(100)));
-				PRODI1.SetPortInstanceProperty("Cobranet PacketDelay", ((object)(100)));
-				PRODI1.SetPortInstanceProperty("Cobranet ReadCommunity", ((object)("public")));
-				PRODI1.SetPortInstanceProperty("Cobranet WriteCommunity", ((object)("private")));
+				outputNodeInstance.SetPortInstanceProperty("Cobranet MinimumPollPeriod", 200);
+				outputNodeInstance.SetPortInstanceProperty("Cobranet Address", "localhost");
+				outputNodeInstance.SetPortInstanceProperty("Cobranet SnmpTimeout", 100);
+				outputNodeInstance.SetPortInstanceProperty("Cobranet PacketDelay", 100);
+				outputNodeInstance.SetPortInstanceProperty("Cobranet ReadCommunity", "public");
+				outputNodeInstance.SetPortInstanceProperty("Cobranet WriteCommunity", "private");
 				
-				PanelApplication.ProductInstances.Add(PRODI1);
+				PanelApplication.ProductInstances.Add(outputNodeInstance);
 				// The computer-owned link runs from its Ethernet port to the unit's network port.
 				// The next line adds the reverse link, owned by the unit, so each instance holds a
 				// connection naming the other.
-				PRODI0.Connections.Add(new Stardraw.Project.Connection(new System.Guid("24c288cb-4de7-426a-be1a-0eb4694c62b8"), null, PanelApplication.ProductInstances.FindPortInstance(new System.Guid("b5196eb7-8f0c-451b-92f1-0d6350cbb1c8"), new System.Guid("e952e800-bfbb-4759-a75c-57e0b92c25c8")), PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("f992485b-7ff2-42cf-be6d-780d607c6c1c"))));
-				PRODI1.Connections.Add(new Stardraw.Project.Connection(new System.Guid("030ee85f-b33c-4279-a1cb-c8dd5c9c09bc"), null, PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("f992485b-7ff2-42cf-be6d-780d607c6c1c")), PanelApplication.ProductInstances.FindPortInstance(new System.Guid("b5196eb7-8f0c-451b-92f1-0d6350cbb1c8"), new System.Guid("e952e800-bfbb-4759-a75c-57e0b92c25c8"))));
+				computerInstance.Connections.Add(new Stardraw.Project.Connection(new System.Guid("24c288cb-4de7-426a-be1a-0eb4694c62b8"), null, PanelApplication.ProductInstances.FindPortInstance(computerInstance.GUID, ethernetPort.GUID), PanelApplication.ProductInstances.FindPortInstance(outputNodeInstance.GUID, cobranetPort.GUID)));
+				outputNodeInstance.Connections.Add(new Stardraw.Project.Connection(new System.Guid("030ee85f-b33c-4279-a1cb-c8dd5c9c09bc"), null, PanelApplication.ProductInstances.FindPortInstance(outputNodeInstance.GUID, cobranetPort.GUID), PanelApplication.ProductInstances.FindPortInstance(computerInstance.GUID, ethernetPort.GUID)));
 			}
 			catch (Exception e) {
 				// Any failure shows the exception text and then returns normally. Main therefore
