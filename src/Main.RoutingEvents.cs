@@ -29,7 +29,7 @@ namespace StardrawController
 		{
 			// The key is the field this.routerDSPCH2, not sender. If this method were also wired
 			// to another control's Click, it would still run this button's handler.
-			eventHandlers.Handlers[this.routerDSPCH2,"Click"].Execute();;
+			eventHandlers.Handlers[this.routerDSPCH2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace StardrawController
 		/// </summary>
 		private void routerBYPCH2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.routerBYPCH2,"Click"].Execute();;
+			eventHandlers.Handlers[this.routerBYPCH2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace StardrawController
 		/// </summary>
 		private void routerMUTECH2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.routerMUTECH2,"Click"].Execute();;
+			eventHandlers.Handlers[this.routerMUTECH2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace StardrawController
 		/// </summary>
 		private void routerDSPCH1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.routerDSPCH1,"Click"].Execute();;
+			eventHandlers.Handlers[this.routerDSPCH1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -63,7 +63,7 @@ namespace StardrawController
 		/// </summary>
 		private void routerBYPCH1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.routerBYPCH1,"Click"].Execute();;
+			eventHandlers.Handlers[this.routerBYPCH1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace StardrawController
 		/// </summary>
 		private void routerMUTECH1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.routerMUTECH1,"Click"].Execute();;
+			eventHandlers.Handlers[this.routerMUTECH1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace StardrawController
 		/// </summary>
 		private void IPaddress_Validated(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.IPaddress,"Validated"].Execute();;
+			eventHandlers.Handlers[this.IPaddress,"Validated"].Execute();
 		}
 
 		/// <summary>
@@ -280,7 +280,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_1_out_1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_1_out_1,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_1_out_1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_2_out_1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_2_out_1,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_2_out_1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -296,7 +296,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_3_out_1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_3_out_1,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_3_out_1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -304,7 +304,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_4_out_1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_4_out_1,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_4_out_1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -312,7 +312,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_5_out_1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_5_out_1,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_5_out_1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -320,7 +320,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_6_out_1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_6_out_1,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_6_out_1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -328,7 +328,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_7_out_1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_7_out_1,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_7_out_1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -336,7 +336,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_8_out_1_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_8_out_1,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_8_out_1,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -354,7 +354,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_8_out_2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_8_out_2,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_8_out_2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -362,7 +362,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_7_out_2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_7_out_2,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_7_out_2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -370,7 +370,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_6_out_2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_6_out_2,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_6_out_2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -378,7 +378,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_5_out_2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_5_out_2,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_5_out_2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -386,7 +386,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_4_out_2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_4_out_2,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_4_out_2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -394,7 +394,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_3_out_2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_3_out_2,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_3_out_2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -402,7 +402,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_2_out_2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_2_out_2,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_2_out_2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -410,7 +410,7 @@ namespace StardrawController
 		/// </summary>
 		private void crossin_1_out_2_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.crossin_1_out_2,"Click"].Execute();;
+			eventHandlers.Handlers[this.crossin_1_out_2,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -431,7 +431,7 @@ namespace StardrawController
 		{
 			// The form passed as this must match the object the handler was registered under, or
 			// the lookup keys a different entry.
-			eventHandlers.Handlers[this,"Load"].Execute();;
+			eventHandlers.Handlers[this,"Load"].Execute();
 		}
 
 		/// <summary>
@@ -440,7 +440,7 @@ namespace StardrawController
 		/// </summary>
 		private void MainPanelButton_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.MainPanelButton,"Click"].Execute();;
+			eventHandlers.Handlers[this.MainPanelButton,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -579,7 +579,7 @@ namespace StardrawController
 		/// </summary>
 		private void CobranetPanelButton_Click(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.CobranetPanelButton,"Click"].Execute();;
+			eventHandlers.Handlers[this.CobranetPanelButton,"Click"].Execute();
 		}
 
 		/// <summary>
@@ -590,7 +590,7 @@ namespace StardrawController
 		/// </summary>
 		private void txsubcountTX4_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.txsubcountTX4,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.txsubcountTX4,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -598,7 +598,7 @@ namespace StardrawController
 		/// </summary>
 		private void resolutionTX4_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.resolutionTX4,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.resolutionTX4,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -606,7 +606,7 @@ namespace StardrawController
 		/// </summary>
 		private void txsubcountTX3_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.txsubcountTX3,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.txsubcountTX3,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -614,7 +614,7 @@ namespace StardrawController
 		/// </summary>
 		private void resolutionTX3_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.resolutionTX3,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.resolutionTX3,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -622,7 +622,7 @@ namespace StardrawController
 		/// </summary>
 		private void txsubcountTX2_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.txsubcountTX2,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.txsubcountTX2,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -630,7 +630,7 @@ namespace StardrawController
 		/// </summary>
 		private void resolutionTX2_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.resolutionTX2,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.resolutionTX2,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -638,7 +638,7 @@ namespace StardrawController
 		/// </summary>
 		private void txsubcountTX1_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.txsubcountTX1,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.txsubcountTX1,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -646,7 +646,7 @@ namespace StardrawController
 		/// </summary>
 		private void resolutionTX1_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.resolutionTX1,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.resolutionTX1,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -655,7 +655,7 @@ namespace StardrawController
 		/// </summary>
 		private void maxunicastTX4_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.maxunicastTX4,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.maxunicastTX4,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -663,7 +663,7 @@ namespace StardrawController
 		/// </summary>
 		private void unicastmodeTX4_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.unicastmodeTX4,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.unicastmodeTX4,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -671,7 +671,7 @@ namespace StardrawController
 		/// </summary>
 		private void maxunicastTX3_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.maxunicastTX3,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.maxunicastTX3,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -679,7 +679,7 @@ namespace StardrawController
 		/// </summary>
 		private void maxunicastTX2_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.maxunicastTX2,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.maxunicastTX2,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -687,7 +687,7 @@ namespace StardrawController
 		/// </summary>
 		private void maxunicastTX1_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.maxunicastTX1,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.maxunicastTX1,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -695,7 +695,7 @@ namespace StardrawController
 		/// </summary>
 		private void unicastmodeTX3_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.unicastmodeTX3,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.unicastmodeTX3,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -703,7 +703,7 @@ namespace StardrawController
 		/// </summary>
 		private void unicastmodeTX1_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.unicastmodeTX1,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.unicastmodeTX1,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
@@ -711,7 +711,7 @@ namespace StardrawController
 		/// </summary>
 		private void unicastmodeTX2_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[this.unicastmodeTX2,"SelectedIndexChanged"].Execute();;
+			eventHandlers.Handlers[this.unicastmodeTX2,"SelectedIndexChanged"].Execute();
 		}
 
 		/// <summary>
