@@ -86,62 +86,62 @@ namespace StardrawController {
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH1 Low Pass.CH1 frequencyChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Low_Pass_CH1_frequencyChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("cdf0b9c1-b684-495e-b09e-bc85a4a1f317")),"frequencyChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("cdf0b9c1-b684-495e-b09e-bc85a4a1f317")),"frequencyChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH2 Low Pass.CH2 frequencyChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Low_Pass_CH2_frequencyChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("529ca8cd-ef51-47f4-af37-5a4d85d9c23c")),"frequencyChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("529ca8cd-ef51-47f4-af37-5a4d85d9c23c")),"frequencyChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH1 High Pass.CH1 frequencyChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_High_Pass_CH1_frequencyChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("fc44c521-0459-46d0-9b8e-1874c6c79803")),"frequencyChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("fc44c521-0459-46d0-9b8e-1874c6c79803")),"frequencyChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH2 High Pass.CH2 frequencyChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_High_Pass_CH2_frequencyChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("417be416-a1ca-4d8a-92f5-84106da25bf8")),"frequencyChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("417be416-a1ca-4d8a-92f5-84106da25bf8")),"frequencyChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH1 Low Pass.CH1 gainChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Low_Pass_CH1_gainChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("cdf0b9c1-b684-495e-b09e-bc85a4a1f317")),"gainChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("cdf0b9c1-b684-495e-b09e-bc85a4a1f317")),"gainChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH2 Low Pass.CH2 gainChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Low_Pass_CH2_gainChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("529ca8cd-ef51-47f4-af37-5a4d85d9c23c")),"gainChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("529ca8cd-ef51-47f4-af37-5a4d85d9c23c")),"gainChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH1 High Pass.CH1 gainChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_High_Pass_CH1_gainChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("fc44c521-0459-46d0-9b8e-1874c6c79803")),"gainChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("fc44c521-0459-46d0-9b8e-1874c6c79803")),"gainChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH2 High Pass.CH2 gainChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_High_Pass_CH2_gainChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("417be416-a1ca-4d8a-92f5-84106da25bf8")),"gainChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("417be416-a1ca-4d8a-92f5-84106da25bf8")),"gainChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH1 Low Pass.CH1 bypassChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Low_Pass_CH1_bypassChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("cdf0b9c1-b684-495e-b09e-bc85a4a1f317")),"bypassChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("cdf0b9c1-b684-495e-b09e-bc85a4a1f317")),"bypassChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH2 Low Pass.CH2 bypassChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Low_Pass_CH2_bypassChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("529ca8cd-ef51-47f4-af37-5a4d85d9c23c")),"bypassChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("529ca8cd-ef51-47f4-af37-5a4d85d9c23c")),"bypassChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH1 High Pass.CH1 bypassChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_High_Pass_CH1_bypassChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("fc44c521-0459-46d0-9b8e-1874c6c79803")),"bypassChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("fc44c521-0459-46d0-9b8e-1874c6c79803")),"bypassChanged"].Execute();
 		}
 		
 		// ION02_OUTPUT__1_.Network In.EQ CH2 High Pass.CH2 bypassChanged
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_High_Pass_CH2_bypassChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new Guid("417be416-a1ca-4d8a-92f5-84106da25bf8")),"bypassChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid("417be416-a1ca-4d8a-92f5-84106da25bf8")),"bypassChanged"].Execute();
 		}
 	}
 }

@@ -91,9 +91,9 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__IpMonitor_MonCurrentIPChanged(object sender, EventArgs e)
 		{
-			// A fresh pair of Guids is parsed and the port is looked up on every call. Nothing is
+			// The port Guid is parsed and the port is looked up on every call. Nothing is
 			// cached, so each monitor event repeats the search.
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("404802d2-0af3-414d-b8d0-8d3cf19fe190")),"MonCurrentIPChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("404802d2-0af3-414d-b8d0-8d3cf19fe190")),"MonCurrentIPChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__IfStatusFlags1_EthernetLinkChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("78d524fa-02e6-47a1-a7e0-e55537c309f2")),"EthernetLinkChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("78d524fa-02e6-47a1-a7e0-e55537c309f2")),"EthernetLinkChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Analog_Out_Router_output_select_1Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("a4008a4e-329d-483e-8f24-debef716bd8c")),"output_select_1Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("a4008a4e-329d-483e-8f24-debef716bd8c")),"output_select_1Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -120,7 +120,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Analog_Out_Router_output_select_2Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("a4008a4e-329d-483e-8f24-debef716bd8c")),"output_select_2Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("a4008a4e-329d-483e-8f24-debef716bd8c")),"output_select_2Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -130,7 +130,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Analog_Out_Meters_peak_1Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("8ce231b1-d26b-4edd-940e-84d1da6a70f9")),"peak_1Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("8ce231b1-d26b-4edd-940e-84d1da6a70f9")),"peak_1Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Analog_Out_Meters_peak_2Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("8ce231b1-d26b-4edd-940e-84d1da6a70f9")),"peak_2Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("8ce231b1-d26b-4edd-940e-84d1da6a70f9")),"peak_2Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -148,7 +148,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__CS496112_NetRX_Levels_gain_1Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_1Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_1Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__CS496112_NetRX_Levels_gain_2Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_2Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_2Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -164,7 +164,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__CS496112_NetRX_Levels_gain_3Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_3Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_3Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -172,7 +172,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__CS496112_NetRX_Levels_gain_4Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_4Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_4Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -180,7 +180,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__CS496112_NetRX_Levels_gain_5Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_5Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_5Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -188,7 +188,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__CS496112_NetRX_Levels_gain_6Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_6Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_6Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -196,7 +196,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__CS496112_NetRX_Levels_gain_7Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_7Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_7Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -204,7 +204,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__CS496112_NetRX_Levels_gain_8Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_8Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("882be69c-d2fa-4be6-971c-20a53971e1c5")),"gain_8Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -214,7 +214,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Meters_peak_1Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_1Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_1Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -222,7 +222,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Meters_peak_2Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_2Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_2Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -230,7 +230,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Meters_peak_3Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_3Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_3Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -238,7 +238,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Meters_peak_4Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_4Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_4Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -246,7 +246,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Meters_peak_5Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_5Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_5Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -254,7 +254,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Meters_peak_6Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_6Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_6Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -262,7 +262,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Meters_peak_7Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_7Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_7Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Meters_peak_8Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_8Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("88bd0ef1-82f3-46d7-98d7-3483dbf74106")),"peak_8Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -345,7 +345,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_Meters_peak_1Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("f230aed2-8a61-4ede-8693-338160561bfd")),"peak_1Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("f230aed2-8a61-4ede-8693-338160561bfd")),"peak_1Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -419,7 +419,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_Meters_peak_2Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("f230aed2-8a61-4ede-8693-338160561bfd")),"peak_2Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("f230aed2-8a61-4ede-8693-338160561bfd")),"peak_2Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -450,7 +450,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_1_output_1_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_1_output_1_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_1_output_1_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -458,7 +458,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_2_output_1_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_2_output_1_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_2_output_1_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -466,7 +466,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_3_output_1_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_3_output_1_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_3_output_1_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -474,7 +474,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_4_output_1_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_4_output_1_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_4_output_1_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -482,7 +482,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_5_output_1_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_5_output_1_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_5_output_1_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -490,7 +490,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_6_output_1_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_6_output_1_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_6_output_1_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -498,7 +498,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_7_output_1_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_7_output_1_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_7_output_1_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -506,7 +506,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_8_output_1_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_8_output_1_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_8_output_1_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -515,7 +515,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_1_output_2_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_1_output_2_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_1_output_2_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -523,7 +523,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_2_output_2_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_2_output_2_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_2_output_2_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -531,7 +531,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_3_output_2_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_3_output_2_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_3_output_2_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -539,7 +539,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_4_output_2_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_4_output_2_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_4_output_2_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -547,7 +547,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_5_output_2_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_5_output_2_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_5_output_2_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -555,7 +555,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_6_output_2_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_6_output_2_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_6_output_2_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -563,7 +563,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_7_output_2_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_7_output_2_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_7_output_2_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -571,7 +571,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Mixer_input_8_output_2_sendChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_8_output_2_sendChanged"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("3f957869-3b75-4c3d-a9ac-857527bf42ae")),"input_8_output_2_sendChanged"].Execute();			
 		}
 
 		/// <summary>
@@ -721,7 +721,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_SubMap1Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap1Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap1Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -729,7 +729,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_SubMap2Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap2Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap2Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -737,7 +737,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_SubMap3Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap3Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap3Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -745,7 +745,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_SubMap4Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap4Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap4Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -753,7 +753,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_SubMap5Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap5Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap5Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -761,7 +761,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_SubMap6Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap6Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap6Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -769,7 +769,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_SubMap7Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap7Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap7Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -777,7 +777,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_SubMap8Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap8Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")),"SubMap8Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -787,7 +787,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver2_SubMap1Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap1Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap1Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -795,7 +795,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver2_SubMap2Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap2Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap2Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -803,7 +803,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver2_SubMap3Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap3Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap3Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -811,7 +811,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver2_SubMap4Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap4Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap4Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -819,7 +819,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver2_SubMap5Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap5Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap5Changed"].Execute();			
 		}
 
 		/// <summary>
@@ -827,7 +827,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver2_SubMap6Changed(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid("a6737bb5-998d-4368-9a41-877c4ee42180"),new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap6Changed"].Execute();			
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId,new Guid("2a74da4c-01ae-4852-8718-00cf3480db60")),"SubMap6Changed"].Execute();			
 		}
 	}	
 }

@@ -20,7 +20,7 @@ namespace StardrawController {
 		/// or from Execute, so it leaves through the event handler.
 		/// </summary>
 		private void ION02_OUTPUT__1__Transmitter3_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("5e1e1d17-ed20-446e-bc8a-cd1d4edef6e8")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("5e1e1d17-ed20-446e-bc8a-cd1d4edef6e8")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Same pattern as the Transmitter3 handler. This port GUID is shared with
@@ -28,7 +28,7 @@ namespace StardrawController {
 		/// transmitter reach one port but run separate action lists.
 		/// </summary>
 		private void ION02_OUTPUT__1__Transmitter4_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("3197857b-adaf-41ea-8007-31fd89a15c61")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("3197857b-adaf-41ea-8007-31fd89a15c61")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Within this class, the second GUID of each of Receivers 1 to 4 appears only in that
@@ -36,28 +36,28 @@ namespace StardrawController {
 		/// event and no other entry.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver1_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("2d9d3734-f82f-483d-837f-3b4ea4ac0fe4")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Keyed like Receiver1, with its own port GUID. A receiver's bundle actions run only when
 		/// that receiver's own port reports the change.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver2_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("2a74da4c-01ae-4852-8718-00cf3480db60")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("2a74da4c-01ae-4852-8718-00cf3480db60")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Same lookup as Receiver1 and Receiver2. Only the port GUID tells this entry apart, so
 		/// copying a handler without changing the GUID would run another receiver's actions.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver3_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("c6d7bff0-f5ee-4c87-8bed-fe8469f6980e")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("c6d7bff0-f5ee-4c87-8bed-fe8469f6980e")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Last of the four single-event receivers. Like the three before it, it has one entry
 		/// keyed by its port and "BundleChanged".
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver4_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0df3bf53-544c-4a16-899b-27f850c3bfb9")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0df3bf53-544c-4a16-899b-27f850c3bfb9")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// The transmit and receive error flags come from one port, whose GUID is shared with the
@@ -65,7 +65,7 @@ namespace StardrawController {
 		/// "TransmitErrorChanged" here and "ReceiveErrorChanged" below.
 		/// </summary>
 		private void ION02_OUTPUT__1__ErrorFlags_TransmitErrorChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("f660f03b-ff09-4e74-ab11-72ddaea096c9")), "TransmitErrorChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("f660f03b-ff09-4e74-ab11-72ddaea096c9")), "TransmitErrorChanged"].Execute();
 		}
 		/// <summary>
 		/// Uses the same port instance as the transmit-error handler, so the name string alone
@@ -73,49 +73,49 @@ namespace StardrawController {
 		/// breaks the lookup.
 		/// </summary>
 		private void ION02_OUTPUT__1__ErrorFlags_ReceiveErrorChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("f660f03b-ff09-4e74-ab11-72ddaea096c9")), "ReceiveErrorChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("f660f03b-ff09-4e74-ab11-72ddaea096c9")), "ReceiveErrorChanged"].Execute();
 		}
 		/// <summary>
 		/// The error count and the error display share one port GUID. A count change and a display
 		/// change on that port are separate entries, and either can fire without the other.
 		/// </summary>
 		private void ION02_OUTPUT__1__Errors_CountChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("5717c279-ee79-4ae1-9e6e-fd89ce4844fe")), "CountChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("5717c279-ee79-4ae1-9e6e-fd89ce4844fe")), "CountChanged"].Execute();
 		}
 		/// <summary>
 		/// Same port as CountChanged, keyed by "DisplayChanged". The two error-list handlers can be
 		/// reordered freely, because each resolves its port independently at call time.
 		/// </summary>
 		private void ION02_OUTPUT__1__Errors_DisplayChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("5717c279-ee79-4ae1-9e6e-fd89ce4844fe")), "DisplayChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("5717c279-ee79-4ae1-9e6e-fd89ce4844fe")), "DisplayChanged"].Execute();
 		}
 		/// <summary>
 		/// In this class, the Transmitter1 port GUID appears only in this handler. So for
 		/// Transmitter1 a change to its receiver list is the only device event routed here.
 		/// </summary>
 		private void ION02_OUTPUT__1__Transmitter1_ReceiversChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6b0ce720-e967-4dbe-a7de-e9845bb8513e")), "ReceiversChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6b0ce720-e967-4dbe-a7de-e9845bb8513e")), "ReceiversChanged"].Execute();
 		}
 		/// <summary>
 		/// As with Transmitter1, this port GUID appears in no other handler here. Only
 		/// ReceiversChanged is routed for Transmitter2.
 		/// </summary>
 		private void ION02_OUTPUT__1__Transmitter2_ReceiversChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("a01d1396-0bfb-4540-88bb-26a012e7da1c")), "ReceiversChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("a01d1396-0bfb-4540-88bb-26a012e7da1c")), "ReceiversChanged"].Execute();
 		}
 		/// <summary>
 		/// Reuses the Transmitter3 port GUID from the BundleChanged handler above. The one port
 		/// therefore carries two entries, separated by "ReceiversChanged" and "BundleChanged".
 		/// </summary>
 		private void ION02_OUTPUT__1__Transmitter3_ReceiversChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("5e1e1d17-ed20-446e-bc8a-cd1d4edef6e8")), "ReceiversChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("5e1e1d17-ed20-446e-bc8a-cd1d4edef6e8")), "ReceiversChanged"].Execute();
 		}
 		/// <summary>
 		/// Pairs with Transmitter4_BundleChanged on the same port GUID. Editing the GUID in one
 		/// handler without the other splits Transmitter4's events across two ports.
 		/// </summary>
 		private void ION02_OUTPUT__1__Transmitter4_ReceiversChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("3197857b-adaf-41ea-8007-31fd89a15c61")), "ReceiversChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("3197857b-adaf-41ea-8007-31fd89a15c61")), "ReceiversChanged"].Execute();
 		}
 		/// <summary>
 		/// Receiver5's port GUID is shared by SubMap1Changed through SubMap8Changed, StatusChanged
@@ -124,101 +124,101 @@ namespace StardrawController {
 		/// "SubMap3Changed") and runs just that list, leaving the other nine untouched.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_SubMap1Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap1Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap1Changed"].Execute();
 		}
 		/// <summary>
 		/// The digit in the event name is the only thing separating the eight sub-map entries for
 		/// Receiver5. It must match the table key exactly.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_SubMap2Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap2Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap2Changed"].Execute();
 		}
 		/// <summary>
 		/// Same Receiver5 port, with the key string for sub-map 3.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_SubMap3Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap3Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap3Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver5 sub-map 4, resolved through the shared Receiver5 port.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_SubMap4Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap4Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap4Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver5 sub-map 5. Each sub-map handler looks up the port afresh, so there is no
 		/// ordering requirement between them.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_SubMap5Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap5Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap5Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver5 sub-map 6, keyed on the same port as its siblings.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_SubMap6Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap6Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap6Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver5 sub-map 7.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_SubMap7Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap7Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap7Changed"].Execute();
 		}
 		/// <summary>
 		/// Last Receiver5 sub-map. The set runs 1 to 8, and no sub-map index outside that range is
 		/// routed in this class.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_SubMap8Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap8Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "SubMap8Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 repeats the Receiver5 layout with its own port GUID. That GUID also appears in
 		/// Receiver6_StatusChanged and Receiver6_BundleChanged below.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_SubMap1Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap1Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap1Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 sub-map 2. The key is the Receiver6 port plus this name string.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_SubMap2Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap2Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap2Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 sub-map 3, on the same port as the other Receiver6 handlers.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_SubMap3Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap3Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap3Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 sub-map 4.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_SubMap4Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap4Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap4Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 sub-map 5.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_SubMap5Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap5Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap5Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 sub-map 6.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_SubMap6Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap6Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap6Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 sub-map 7.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_SubMap7Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap7Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap7Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 sub-map 8 closes that receiver's sub-map set.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_SubMap8Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap8Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "SubMap8Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 uses its own port GUID for all ten of its entries: eight sub-maps, status and
@@ -226,98 +226,98 @@ namespace StardrawController {
 		/// method's event wiring.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_SubMap1Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap1Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap1Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 sub-map 2.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_SubMap2Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap2Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap2Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 sub-map 3.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_SubMap3Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap3Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap3Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 sub-map 4.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_SubMap4Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap4Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap4Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 sub-map 5.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_SubMap5Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap5Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap5Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 sub-map 6.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_SubMap6Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap6Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap6Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 sub-map 7.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_SubMap7Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap7Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap7Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 sub-map 8, the last in its set.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_SubMap8Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap8Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "SubMap8Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 is the fourth receiver with sub-maps and status. Its port GUID is shared with
 		/// Receiver8_StatusChanged and Receiver8_BundleChanged further down.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_SubMap1Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap1Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap1Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 sub-map 2.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_SubMap2Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap2Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap2Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 sub-map 3.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_SubMap3Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap3Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap3Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 sub-map 4.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_SubMap4Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap4Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap4Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 sub-map 5.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_SubMap5Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap5Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap5Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 sub-map 6.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_SubMap6Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap6Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap6Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 sub-map 7.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_SubMap7Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap7Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap7Changed"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 sub-map 8 ends the sub-map handlers.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_SubMap8Changed(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap8Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "SubMap8Changed"].Execute();
 		}
 		/// <summary>
 		/// Status changes for Receivers 5 to 8 reuse the same port GUIDs as their sub-map handlers.
@@ -325,25 +325,25 @@ namespace StardrawController {
 		/// different key strings.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_StatusChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "StatusChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "StatusChanged"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 status, on the Receiver6 port used by its sub-map handlers.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_StatusChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "StatusChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "StatusChanged"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 status, sharing the Receiver7 port.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_StatusChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "StatusChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "StatusChanged"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 status, sharing the Receiver8 port.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_StatusChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "StatusChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "StatusChanged"].Execute();
 		}
 		/// <summary>
 		/// Bundle changes for Receivers 5 to 8 form the tenth entry on each of those ports. They
@@ -351,26 +351,26 @@ namespace StardrawController {
 		/// port GUIDs.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver5_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("4d68fc17-cb4d-49a5-aded-1284cbf03272")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Receiver6 bundle, on the Receiver6 port.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver6_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("bc75b166-d16b-4bb9-bfa9-837cd734de2d")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Receiver7 bundle, on the Receiver7 port.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver7_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("6899f267-7aaf-41b6-876b-437df4a2c63d")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Receiver8 bundle, on the Receiver8 port. After this, routing switches from device ports
 		/// to form controls.
 		/// </summary>
 		private void ION02_OUTPUT__1__Receiver8_BundleChanged(object sender, System.EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "BundleChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("0c205f92-e24d-45ea-b7ff-92e3c13939a5")), "BundleChanged"].Execute();
 		}
 		/// <summary>
 		/// Operator edits are keyed by the control field itself rather than by a port. Windows

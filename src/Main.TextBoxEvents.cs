@@ -369,7 +369,7 @@ namespace StardrawController {
 		/// so a fast-changing value repeats it each time.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH1_Compressor_reductionChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "reductionChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "reductionChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -377,7 +377,7 @@ namespace StardrawController {
 		/// is identical. Only the event name string separates the two meter entries.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_Meters_peak_1Changed(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("55603d28-e7b3-4b82-8280-fc5837ecfb99")), "peak_1Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("55603d28-e7b3-4b82-8280-fc5837ecfb99")), "peak_1Changed"].Execute();
 		}
 		
 		/// <summary>
@@ -394,7 +394,7 @@ namespace StardrawController {
 		/// GUID. That second GUID is what keeps the two channels' reduction entries apart.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH2_Compressor_reductionChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "reductionChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "reductionChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -402,7 +402,7 @@ namespace StardrawController {
 		/// selects the second meter's entry.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_Meters_peak_2Changed(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("55603d28-e7b3-4b82-8280-fc5837ecfb99")), "peak_2Changed"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("55603d28-e7b3-4b82-8280-fc5837ecfb99")), "peak_2Changed"].Execute();
 		}
 		
 		/// <summary>
@@ -701,7 +701,7 @@ namespace StardrawController {
 		/// different entries.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH1_Compressor_thresholdChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "thresholdChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "thresholdChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -709,22 +709,22 @@ namespace StardrawController {
 		/// underscore, and it must match the name the entry uses.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH1_Compressor_soft_kneeChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "soft_kneeChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "soft_kneeChanged"].Execute();
 		}
 		
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH1_Compressor_attackChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "attackChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "attackChanged"].Execute();
 		}
 		
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH1_Compressor_releaseChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "releaseChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "releaseChanged"].Execute();
 		}
 		
 		/// <summary>
 		/// The ratio change is the last of the five CH1 parameter events forwarded from the port.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH1_Compressor_ratioChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "ratioChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "ratioChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -732,23 +732,23 @@ namespace StardrawController {
 		/// channel needs a matching method in the other block to keep the channels symmetric.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH2_Compressor_thresholdChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "thresholdChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "thresholdChanged"].Execute();
 		}
 		
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH2_Compressor_soft_kneeChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "soft_kneeChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "soft_kneeChanged"].Execute();
 		}
 		
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH2_Compressor_attackChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "attackChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "attackChanged"].Execute();
 		}
 		
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH2_Compressor_releaseChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "releaseChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "releaseChanged"].Execute();
 		}
 		
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH2_Compressor_ratioChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "ratioChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "ratioChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -756,7 +756,7 @@ namespace StardrawController {
 		/// button, which is keyed on the control.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH1_Compressor_bypassChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "bypassChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("57f8d2c0-9a1e-4c77-bbda-fc5f94a3f16c")), "bypassChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -764,7 +764,7 @@ namespace StardrawController {
 		/// reports reach different entries.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_Compressor_CH2_Compressor_bypassChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "bypassChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("ce2e040c-7a1e-423f-9d11-58c325f50a58")), "bypassChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -773,7 +773,7 @@ namespace StardrawController {
 		/// "frequencyChanged" for all of them.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_1_CH1_frequencyChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("b670dd42-b4b5-4bb9-8e93-daf6819c18ef")), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("b670dd42-b4b5-4bb9-8e93-daf6819c18ef")), "frequencyChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -781,11 +781,11 @@ namespace StardrawController {
 		/// and the same event name.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_2_CH1_frequencyChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("e60ad846-bdb7-453c-b03d-bad919a2a459")), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("e60ad846-bdb7-453c-b03d-bad919a2a459")), "frequencyChanged"].Execute();
 		}
 		
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_3_CH1_frequencyChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("a11389af-84f1-478c-b364-45834fc5a181")), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("a11389af-84f1-478c-b364-45834fc5a181")), "frequencyChanged"].Execute();
 		}
 		
 		/// <summary>
@@ -793,7 +793,7 @@ namespace StardrawController {
 		/// passed, so the configured entry must fetch it from the port.
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_4_CH1_frequencyChanged(object sender, EventArgs e) {
-			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(new System.Guid("a6737bb5-998d-4368-9a41-877c4ee42180"), new System.Guid("c1526b47-03a9-4b56-902b-7b5ed8079e2f")), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[Stardraw.Control.PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new System.Guid("c1526b47-03a9-4b56-902b-7b5ed8079e2f")), "frequencyChanged"].Execute();
 		}
 	}
 }

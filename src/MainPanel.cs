@@ -29,7 +29,7 @@ namespace StardrawController
 			// The port is searched for again on every notification and is never cached. The two
 			// GUIDs and the string must match those used when the action was registered, or the
 			// key will not match.
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "7bceea97-09b3-4f75-9258-9998157d5a24" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "7bceea97-09b3-4f75-9258-9998157d5a24" )), "frequencyChanged"].Execute();
 		}
 		/// <summary>
 		/// The first GUID is the same in every equalizer method in this file. Only the second GUID
@@ -37,7 +37,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_6_CH1_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "8ad8a7e6-df60-4382-9421-e9602c98a2ab" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "8ad8a7e6-df60-4382-9421-e9602c98a2ab" )), "frequencyChanged"].Execute();
 		}
 		/// <summary>
 		/// Band 7 follows the same pattern. Only the second GUID differs from the band 5 and band 6
@@ -45,11 +45,11 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_7_CH1_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "29bb4779-d350-42df-81b6-ec1dfb84c652" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "29bb4779-d350-42df-81b6-ec1dfb84c652" )), "frequencyChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_8_CH1_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "9524b1e1-dbf5-49cf-87cf-7fbc4341f556" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "9524b1e1-dbf5-49cf-87cf-7fbc4341f556" )), "frequencyChanged"].Execute();
 		}
 		/// <summary>
 		/// Channel 2 bands use a different second GUID from every channel 1 band, so the channel is
@@ -57,19 +57,19 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_1_CH2_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "b0f12f94-67c2-47c4-84ae-5db9c9f1d6f6" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "b0f12f94-67c2-47c4-84ae-5db9c9f1d6f6" )), "frequencyChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_2_CH2_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "1c42493c-e209-4e39-963d-9c01059dde5d" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "1c42493c-e209-4e39-963d-9c01059dde5d" )), "frequencyChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_3_CH2_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "e7bb2d90-3cd8-4083-9bbd-064dc539a8fe" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "e7bb2d90-3cd8-4083-9bbd-064dc539a8fe" )), "frequencyChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_4_CH2_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "4572a0a6-d123-406f-9ab8-72f3f999544b" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "4572a0a6-d123-406f-9ab8-72f3f999544b" )), "frequencyChanged"].Execute();
 		}
 		/// <summary>
 		/// The band numbers in the method names follow the order of the GUIDs. This band 5
@@ -78,15 +78,15 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_5_CH2_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "aad2143f-6fe1-4856-9563-259edf804dbf" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "aad2143f-6fe1-4856-9563-259edf804dbf" )), "frequencyChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_6_CH2_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "78c87455-1565-4044-9599-612a78e31292" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "78c87455-1565-4044-9599-612a78e31292" )), "frequencyChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_7_CH2_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "cbb63e8a-d3a8-4778-a4e9-471086969269" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "cbb63e8a-d3a8-4778-a4e9-471086969269" )), "frequencyChanged"].Execute();
 		}
 		/// <summary>
 		/// This is the last frequency relay. Channel 2, band 8 ends the run of eight bands per
@@ -94,7 +94,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_8_CH2_frequencyChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "327b7a91-ec2b-4de7-8c86-ca0cd91144fa" )), "frequencyChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "327b7a91-ec2b-4de7-8c86-ca0cd91144fa" )), "frequencyChanged"].Execute();
 		}
 		/// <summary>
 		/// Gain notifications reuse the GUID pair of the same band's frequency handler, so one port
@@ -102,19 +102,19 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_1_CH1_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "b670dd42-b4b5-4bb9-8e93-daf6819c18ef" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "b670dd42-b4b5-4bb9-8e93-daf6819c18ef" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_2_CH1_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "e60ad846-bdb7-453c-b03d-bad919a2a459" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "e60ad846-bdb7-453c-b03d-bad919a2a459" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_3_CH1_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "a11389af-84f1-478c-b364-45834fc5a181" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "a11389af-84f1-478c-b364-45834fc5a181" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_4_CH1_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "c1526b47-03a9-4b56-902b-7b5ed8079e2f" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "c1526b47-03a9-4b56-902b-7b5ed8079e2f" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_5_CH1_gainChanged(object sender, EventArgs e)
 		{
@@ -122,15 +122,15 @@ namespace StardrawController
 			// handler above. The two keys therefore differ only in "gainChanged" versus
 			// "frequencyChanged". The string must be spelled exactly, because any other text forms
 			// a different key.
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "7bceea97-09b3-4f75-9258-9998157d5a24" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "7bceea97-09b3-4f75-9258-9998157d5a24" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_6_CH1_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "8ad8a7e6-df60-4382-9421-e9602c98a2ab" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "8ad8a7e6-df60-4382-9421-e9602c98a2ab" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_7_CH1_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "29bb4779-d350-42df-81b6-ec1dfb84c652" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "29bb4779-d350-42df-81b6-ec1dfb84c652" )), "gainChanged"].Execute();
 		}
 		/// <summary>
 		/// The channel 1 gain relays end here. Their second GUIDs line up one to one with the
@@ -138,7 +138,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_8_CH1_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "9524b1e1-dbf5-49cf-87cf-7fbc4341f556" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "9524b1e1-dbf5-49cf-87cf-7fbc4341f556" )), "gainChanged"].Execute();
 		}
 		/// <summary>
 		/// Channel 2 gain starts with the same second GUID as channel 2, band 1 frequency, keeping
@@ -146,31 +146,31 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_1_CH2_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "b0f12f94-67c2-47c4-84ae-5db9c9f1d6f6" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "b0f12f94-67c2-47c4-84ae-5db9c9f1d6f6" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_2_CH2_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "1c42493c-e209-4e39-963d-9c01059dde5d" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "1c42493c-e209-4e39-963d-9c01059dde5d" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_3_CH2_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "e7bb2d90-3cd8-4083-9bbd-064dc539a8fe" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "e7bb2d90-3cd8-4083-9bbd-064dc539a8fe" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_4_CH2_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "4572a0a6-d123-406f-9ab8-72f3f999544b" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "4572a0a6-d123-406f-9ab8-72f3f999544b" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_5_CH2_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "aad2143f-6fe1-4856-9563-259edf804dbf" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "aad2143f-6fe1-4856-9563-259edf804dbf" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_6_CH2_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "78c87455-1565-4044-9599-612a78e31292" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "78c87455-1565-4044-9599-612a78e31292" )), "gainChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_7_CH2_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "cbb63e8a-d3a8-4778-a4e9-471086969269" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "cbb63e8a-d3a8-4778-a4e9-471086969269" )), "gainChanged"].Execute();
 		}
 		/// <summary>
 		/// This is the last gain relay. It uses the channel 2, band 8 port found for that band's
@@ -178,7 +178,7 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_8_CH2_gainChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "327b7a91-ec2b-4de7-8c86-ca0cd91144fa" )), "gainChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "327b7a91-ec2b-4de7-8c86-ca0cd91144fa" )), "gainChanged"].Execute();
 		}
 		/// <summary>
 		/// Bandwidth is the third event name keyed on each band's port. Frequency, gain and
@@ -187,38 +187,38 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_1_CH1_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "b670dd42-b4b5-4bb9-8e93-daf6819c18ef" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "b670dd42-b4b5-4bb9-8e93-daf6819c18ef" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_2_CH1_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "e60ad846-bdb7-453c-b03d-bad919a2a459" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "e60ad846-bdb7-453c-b03d-bad919a2a459" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_3_CH1_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "a11389af-84f1-478c-b364-45834fc5a181" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "a11389af-84f1-478c-b364-45834fc5a181" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_4_CH1_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "c1526b47-03a9-4b56-902b-7b5ed8079e2f" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "c1526b47-03a9-4b56-902b-7b5ed8079e2f" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_5_CH1_bandwidthChanged(object sender, EventArgs e)
 		{
 			// Channel 1, band 5 uses the same GUID pair a third time, here with
 			// "bandwidthChanged". Changing this band's GUID means changing all three of its
 			// handlers together to keep them on one port.
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "7bceea97-09b3-4f75-9258-9998157d5a24" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "7bceea97-09b3-4f75-9258-9998157d5a24" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_6_CH1_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "8ad8a7e6-df60-4382-9421-e9602c98a2ab" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "8ad8a7e6-df60-4382-9421-e9602c98a2ab" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_7_CH1_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "29bb4779-d350-42df-81b6-ec1dfb84c652" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "29bb4779-d350-42df-81b6-ec1dfb84c652" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH1_Parametric_8_CH1_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "9524b1e1-dbf5-49cf-87cf-7fbc4341f556" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "9524b1e1-dbf5-49cf-87cf-7fbc4341f556" )), "bandwidthChanged"].Execute();
 		}
 		/// <summary>
 		/// The channel 2 bandwidth relays use the channel 2 GUIDs in band order, just like the
@@ -226,37 +226,37 @@ namespace StardrawController
 		/// </summary>
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_1_CH2_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "b0f12f94-67c2-47c4-84ae-5db9c9f1d6f6" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "b0f12f94-67c2-47c4-84ae-5db9c9f1d6f6" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_2_CH2_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "1c42493c-e209-4e39-963d-9c01059dde5d" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "1c42493c-e209-4e39-963d-9c01059dde5d" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_3_CH2_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "e7bb2d90-3cd8-4083-9bbd-064dc539a8fe" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "e7bb2d90-3cd8-4083-9bbd-064dc539a8fe" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_4_CH2_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "4572a0a6-d123-406f-9ab8-72f3f999544b" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "4572a0a6-d123-406f-9ab8-72f3f999544b" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_5_CH2_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "aad2143f-6fe1-4856-9563-259edf804dbf" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "aad2143f-6fe1-4856-9563-259edf804dbf" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_6_CH2_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "78c87455-1565-4044-9599-612a78e31292" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "78c87455-1565-4044-9599-612a78e31292" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_7_CH2_bandwidthChanged(object sender, EventArgs e)
 		{
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "cbb63e8a-d3a8-4778-a4e9-471086969269" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "cbb63e8a-d3a8-4778-a4e9-471086969269" )), "bandwidthChanged"].Execute();
 		}
 		private void ION02_OUTPUT__1__Network_In_EQ_CH2_Parametric_8_CH2_bandwidthChanged(object sender, EventArgs e)
 		{
 			// This is the last device-side relay. Together with the gain and frequency groups, it
 			// completes the three event names for channel 2, band 8.
-			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(new Guid( "a6737bb5-998d-4368-9a41-877c4ee42180" ), new Guid( "327b7a91-ec2b-4de7-8c86-ca0cd91144fa" )), "bandwidthChanged"].Execute();
+			eventHandlers.Handlers[PanelApplication.ProductInstances.FindPortInstance(Ion02OutputProductId, new Guid( "327b7a91-ec2b-4de7-8c86-ca0cd91144fa" )), "bandwidthChanged"].Execute();
 		}
 
 		
